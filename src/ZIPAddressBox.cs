@@ -48,7 +48,8 @@ namespace IPScanner.UIControl
         {
           return IPAddress.Parse(
                   string.Format("{0}.{1}.{2}.{3}",
-                                strAddress1, strAddress2, strAddress3, strAddress4));
+                                int.Parse(strAddress1), int.Parse(strAddress2),
+                                int.Parse(strAddress3), int.Parse(strAddress4)));
         }
         catch
         {

@@ -54,6 +54,11 @@ namespace IPScanner.UIControl.Tests
       Part(box, 4).Text = "20";
 
       Assert.Equal(IPAddress.Parse("172.16.5.20"), box.IPAddress);
+
+      // A zero-padded part is still decimal.
+      Part(box, 2).Text = "010";
+      Part(box, 3).Text = "08";
+      Assert.Equal(IPAddress.Parse("172.10.8.20"), box.IPAddress);
     }
 
     [Fact]
