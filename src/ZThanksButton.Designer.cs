@@ -18,6 +18,14 @@ namespace IPScanner.UIControl
       {
         components.Dispose();
       }
+      if (disposing)
+      {
+        mBackgroundBrush_Normal.Dispose();
+        mBackgroundBrush_Hover.Dispose();
+        mBackgroundBrush_Down.Dispose();
+        mFont_ButtonText.Dispose();
+        mHeartImage.Dispose();
+      }
       base.Dispose(disposing);
     }
 
