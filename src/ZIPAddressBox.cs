@@ -22,8 +22,7 @@ namespace IPScanner.UIControl
 
         try
         {
-          var strAddress = value.ToString();
-          var strList = strAddress.Split(new char[] { '.' });
+          var strList = value.ToString().Split(new char[] { '.' });
           for (int i = 0; i < strList.Length; ++i)
           {
             // Boxes are found by name, so they must stay tbAddress1 to tbAddress4; a fifth part
@@ -39,17 +38,12 @@ namespace IPScanner.UIControl
 
       get
       {
-        var strAddress1 = tbAddress1.Text;
-        var strAddress2 = tbAddress2.Text;
-        var strAddress3 = tbAddress3.Text;
-        var strAddress4 = tbAddress4.Text;
-
         try
         {
           return IPAddress.Parse(
                   string.Format("{0}.{1}.{2}.{3}",
-                                int.Parse(strAddress1), int.Parse(strAddress2),
-                                int.Parse(strAddress3), int.Parse(strAddress4)));
+                                int.Parse(tbAddress1.Text), int.Parse(tbAddress2.Text),
+                                int.Parse(tbAddress3.Text), int.Parse(tbAddress4.Text)));
         }
         catch
         {
