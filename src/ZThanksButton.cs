@@ -15,7 +15,7 @@ namespace IPScanner.UIControl
     private Boolean mIsMouseLButtonDown;
 
     private Font mFont_ButtonText;
-    private System.Drawing.Image mHeartImage = Resources.Heart;
+    private Image mHeartImage = Resources.Heart;
 
     public ZThanksButton()
     {
