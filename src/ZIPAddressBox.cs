@@ -53,15 +53,10 @@ namespace IPScanner.UIControl
       }
     }
 
-
     public ZIPAddressBox()
     {
       InitializeComponent();
     }
-
-
-
-
 
     private void tbAddress1_KeyPress(object sender, KeyPressEventArgs e)
     {
@@ -95,11 +90,6 @@ namespace IPScanner.UIControl
 
       e.Handled = true;
     }
-
-
-
-
-
 
     private void tbAddress1_TextChanged(object sender, EventArgs e)
     {
